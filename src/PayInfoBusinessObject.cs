@@ -5,7 +5,6 @@ using System.Xml;
 using Ramco.VW.RT;
 using Ramco.VW.RT.Web;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Model;
 using Ramco.VW.RT.Web.Controls;
 using System.Web;
 using System.Web.SessionState;

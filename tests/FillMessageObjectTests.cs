@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Web.SessionState;
+using Ramco.VW.RT.Web.Core;
+using Xunit;
+
+namespace snpaddvch_.Tests
+{
+	public class FillMessageObjectTests : IDisposable
+	{
+		public static IEnumerable<object[]> CallOuts = new[] { "PayInfoBusinessObject", "snpaddacpst", "snpaddpayee", "snpaddvcal", "snpaddvchhlp" }.Select(name => new object[] { name });
+
+		public void Dispose()
+		{
+			HttpContext.Current = null;
+		}
+
+		// A request bound to the thread whose in-process session holds sessionValue under "SessionManager", unless it is null.
+		internal static void BindSession(object sessionValue)
+		{
+			HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+			HttpSessionStateContainer session = new HttpSessionStateContainer("test", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
+			SessionStateUtility.AddHttpSessionStateToContext(context, session);
+			if (sessionValue != null)
+				context.Session["SessionManager"] = sessionValue;
+			HttpContext.Current = context;
+		}
+
+		private static void FillMessageObject(string callOut)
+		{
+			object oCallOut = Activator.CreateInstance(typeof(snpaddpayee).Assembly.GetType("snpaddvch_." + callOut));
+			oCallOut.GetType().GetMethod("FillMessageObject").Invoke(oCallOut, new object[] { callOut + " : GetControl()", "ILBO0004", "failed" });
+		}
+
+		[Theory, MemberData(nameof(CallOuts))]
+		public void AddsOneMessageToTheSessionsMessageObject(string callOut)
+		{
+			SessionManager manager = new SessionManager();
+			BindSession(manager);
+			FillMessageObject(callOut);
+			Assert.Equal(new[] { "ILBO0004", "failed", callOut + " : GetControl()", "", "5" }, ((Message)manager.GetMessageObject()).Messages.Single());
+		}
+
+		[Theory, MemberData(nameof(CallOuts))]
+		public void DropsTheMessageWithoutThrowingWhenNoSessionManagerIsReachable(string callOut)
+		{
+			SessionManager manager = new SessionManager();
+			HttpContext.Current = null;
+			FillMessageObject(callOut);
+			BindSession(null);
+			FillMessageObject(callOut);
+			BindSession(manager.GetMessageObject());
+			FillMessageObject(callOut);
+			Assert.Empty(((Message)manager.GetMessageObject()).Messages);
+		}
+	}
+}
