@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Web;
-using System.Web.SessionState;
 using Ramco.VW.RT.Web.Core;
+using snpaddvch_.Example;
 using Xunit;
 
 namespace snpaddvch_.Tests
@@ -18,12 +17,10 @@ namespace snpaddvch_.Tests
 			HttpContext.Current = null;
 		}
 
-		// A request bound to the thread whose in-process session holds sessionValue under "SessionManager", unless it is null.
-		internal static void BindSession(object sessionValue)
+		// Binds the host's request to the thread, its session holding sessionValue under "SessionManager" unless it is null.
+		private static void BindSession(object sessionValue)
 		{
-			HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-			HttpSessionStateContainer session = new HttpSessionStateContainer("test", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
-			SessionStateUtility.AddHttpSessionStateToContext(context, session);
+			HttpContext context = Program.NewRequest();
 			if (sessionValue != null)
 				context.Session["SessionManager"] = sessionValue;
 			HttpContext.Current = context;
@@ -31,7 +28,7 @@ namespace snpaddvch_.Tests
 
 		private static void FillMessageObject(string callOut)
 		{
-			object oCallOut = Activator.CreateInstance(typeof(snpaddpayee).Assembly.GetType("snpaddvch_." + callOut));
+			object oCallOut = Program.Load(callOut);
 			oCallOut.GetType().GetMethod("FillMessageObject").Invoke(oCallOut, new object[] { callOut + " : GetControl()", "ILBO0004", "failed" });
 		}
 
