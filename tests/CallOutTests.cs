@@ -169,12 +169,6 @@ namespace snpaddvch_.Tests
 			}).ToArray();
 		}
 
-		private static object Answer(object oCallOut, MethodInfo hook, object[] args)
-		{
-			object oAnswer = hook.Invoke(oCallOut, args);
-			return oAnswer is XmlNode node ? node.OuterXml : oAnswer;
-		}
-
 		[Theory, MemberData(nameof(CallOuts))]
 		public void EachHashtableHookAnswersAsItsDictionaryTwin(string callOut)
 		{
@@ -185,7 +179,7 @@ namespace snpaddvch_.Tests
 				Type[] twinTypes = hook.GetParameters().Select(p => p.ParameterType == typeof(Hashtable).MakeByRefType() ? typeof(Dictionary<string, object>).MakeByRefType() : p.ParameterType).ToArray();
 				MethodInfo twin = typeof(IIlboCallOut).GetMethod(hook.Name, twinTypes);
 				object[] args = Arguments(hook, new Exception("failed")), twinArgs = Arguments(twin, new Exception("failed"));
-				Assert.Equal(Answer(oCallOut, twin, twinArgs), Answer(oCallOut, hook, args));
+				Assert.Equal(twin.Invoke(oCallOut, twinArgs), hook.Invoke(oCallOut, args));
 				Assert.Equal(twinArgs.Where(a => !(a is IDictionary || a is Exception)).Select(a => a is XmlNode n ? n.OuterXml : a), args.Where(a => !(a is IDictionary || a is Exception)).Select(a => a is XmlNode n ? n.OuterXml : a));
 			}
 		}
@@ -203,7 +197,7 @@ namespace snpaddvch_.Tests
 					.First(h => context == null || h.GetParameters().Any(p => p.ParameterType == context));
 				Exception ex = new InvalidOperationException("failed");
 				object[] args = Arguments(hook, ex), firstArgs = Arguments(first, null);
-				Assert.Equal(Answer(oCallOut, first, firstArgs), Answer(oCallOut, hook, args));
+				Assert.Equal(first.Invoke(oCallOut, firstArgs), hook.Invoke(oCallOut, args));
 				Assert.Same(ex, args.Last());
 				Assert.Equal("failed", ex.Message);
 				if (sFamily == "PerformTask")
