@@ -169,6 +169,12 @@ namespace snpaddvch_.Tests
 			}).ToArray();
 		}
 
+		// The values a hook handed back through its arguments, less the context table and the exception.
+		private static IEnumerable<object> Passed(object[] args)
+		{
+			return args.Where(a => !(a is IDictionary || a is Exception)).Select(a => a is XmlNode node ? node.OuterXml : a);
+		}
+
 		[Theory, MemberData(nameof(CallOuts))]
 		public void EachHashtableHookAnswersAsItsDictionaryTwin(string callOut)
 		{
@@ -180,7 +186,7 @@ namespace snpaddvch_.Tests
 				MethodInfo twin = typeof(IIlboCallOut).GetMethod(hook.Name, twinTypes);
 				object[] args = Arguments(hook, new Exception("failed")), twinArgs = Arguments(twin, new Exception("failed"));
 				Assert.Equal(twin.Invoke(oCallOut, twinArgs), hook.Invoke(oCallOut, args));
-				Assert.Equal(twinArgs.Where(a => !(a is IDictionary || a is Exception)).Select(a => a is XmlNode n ? n.OuterXml : a), args.Where(a => !(a is IDictionary || a is Exception)).Select(a => a is XmlNode n ? n.OuterXml : a));
+				Assert.Equal(Passed(twinArgs), Passed(args));
 			}
 		}
 
