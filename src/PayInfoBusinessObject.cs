@@ -268,14 +268,13 @@ namespace snpaddvch_
         }
 
         /// <summary>
-        /// Returns a boxed true for every context name. The GetContextValue_* hooks return null
-        /// instead, so callers of the two paths see different defaults.
+        /// Returns null for every context name, as the GetContextValue_* hooks do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1910,7 +1909,7 @@ namespace snpaddvch_
         #region GetContextValue Start - End Implementation
 
         /// <summary>
-        /// Returns null, whereas GetContextValue above returns true.
+        /// Returns null, as GetContextValue above does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {

@@ -295,9 +295,8 @@ namespace snpaddvch_
         {
             try
             {
-                // This returns the boxed bool true for any context name, while the GetContextValue
-                // hooks below return null. A caller that casts the result must expect a bool here.
-                return true;
+                // This returns null for any context name, as the GetContextValue hooks below do.
+                return null;
             }
             catch (System.Exception e)
             {

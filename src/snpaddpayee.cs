@@ -347,9 +347,9 @@ namespace snpaddvch_
 			try
 			{
 				#region BL_GetContextValue
-			    // The default here is a boxed true. The _Start, _End and _ErrHdlr hooks for
-			    // context values return null.
-			    return true;
+			    // The default here is null, as the _Start, _End and _ErrHdlr hooks for
+			    // context values return.
+			    return null;
                 #endregion
 			}
 			catch(Exception exx)

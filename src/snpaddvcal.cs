@@ -263,9 +263,8 @@ namespace snpaddvch_
         {
             try
             {
-                // Returns the boxed value true for every context name. The _Start, _End and
-                // _ErrHdlr variants below return null instead.
-                return true;
+                // Returns null for every context name, as the _Start, _End and _ErrHdlr variants below do.
+                return null;
             }
             catch (Exception exx)
             {

@@ -302,10 +302,9 @@ namespace snpaddvch_
         {
             try
             {
-                // This returns a boxed true for every context name, while GetContextValue_Start
-                // and GetContextValue_End return null. Callers of the IContext version therefore
-                // get a non-null object back.
-                return true;
+                // This returns null for every context name, as GetContextValue_Start
+                // and GetContextValue_End do.
+                return null;
             }
             catch (Exception exx)
             {

@@ -125,7 +125,7 @@ namespace snpaddvch_.Tests
 		}
 
 		[Theory, MemberData(nameof(CallOuts))]
-		public void ContextValuesReadTrueWhateverWasSetAndTheirHooksNull(string callOut)
+		public void ContextValuesAndTheirHooksReadNullWhateverWasSet(string callOut)
 		{
 			IIlboCallOut oCallOut = (IIlboCallOut)Program.Load(callOut);
 			IContext oContext = (IContext)oCallOut;
@@ -136,8 +136,8 @@ namespace snpaddvch_.Tests
 			oCallOut.SetContextValue_End(ref sContextName, ref sContextValue, ref htContextItems);
 			Assert.Same(ISManager, sContextValue);
 			Assert.Null(oCallOut.GetContextValue_Start(ref sContextName, ref htContextItems) ?? oCallOut.GetContextValue_End(ref sContextName, ref htContextItems));
-			Assert.Equal(true, oContext.GetContextValue(sContextName));
-			Assert.Equal(true, oContext.GetContextValue("never set"));
+			Assert.Null(oContext.GetContextValue(sContextName));
+			Assert.Null(oContext.GetContextValue("never set"));
 		}
 
 		[Theory, MemberData(nameof(CallOuts))]
