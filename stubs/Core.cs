@@ -34,7 +34,7 @@ namespace Ramco.VW.RT.Web.Core
 
 	public interface IMessage
 	{
-		void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sFourth, string sFifth);
+		void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sFourth, string sPriority);
 	}
 
 	public interface ISessionManager
@@ -52,12 +52,12 @@ namespace Ramco.VW.RT.Web.Core
 
 	public class Message : IMessage
 	{
-		// Each message as it was given: error number, text, method label, fourth and fifth value.
+		// Each message as it was given: error number, text, method label, fourth value and priority.
 		public readonly List<string[]> Messages = new List<string[]>();
 
-		public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sFourth, string sFifth)
+		public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sFourth, string sPriority)
 		{
-			Messages.Add(new[] { sErrNumber, sErrMessage, sMethod, sFourth, sFifth });
+			Messages.Add(new[] { sErrNumber, sErrMessage, sMethod, sFourth, sPriority });
 		}
 	}
 
